@@ -1,0 +1,33 @@
+using UnityEngine;
+using System;
+
+[Serializable]
+public class TextureSwapAnimation : MonoBehaviour {
+
+	public Texture2D[] frames;
+	public float framesPerSecond = 10.0f;
+	private bool animFinished = false;
+	private int totalFrames;
+
+	public new void Start () {
+		// Needs at least one frame before Update runs.
+		totalFrames = frames.Length;
+	}
+
+	public new void Update () {
+		if (!animFinished) {
+			// Counts from game start: 2.35 s at 10 fps gives frame 23, before wrapping.
+			var index = (int)(Time.time * framesPerSecond);
+			index = index % totalFrames;
+
+			renderer.material.mainTexture = frames[index];
+
+			if (index == (totalFrames-1)) {
+				animFinished = true;
+				Application.LoadLevel("Init");
+			}
+		}
+	}
+
+	public new void Main () {}
+}
