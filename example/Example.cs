@@ -1,4 +1,4 @@
-// Plays the engine's part: Start, then Update 60 times a second.
+// Plays the engine: Start, then Update at 60 fps.
 using System;
 using System.Linq;
 using UnityEngine;

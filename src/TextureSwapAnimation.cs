@@ -8,17 +8,19 @@ public class TextureSwapAnimation : MonoBehaviour {
 	public float framesPerSecond = 10.0f;
 	private bool animFinished = false;
 	private int totalFrames;
+	private float startTime;
 
 	public new void Start () {
 		// Needs at least one frame before Update runs.
 		totalFrames = frames.Length;
+		startTime = Time.time;
 	}
 
 	public new void Update () {
 		if (!animFinished) {
-			// Counts from game start: 2.35 s at 10 fps gives frame 23, before wrapping.
-			var index = (int)(Time.time * framesPerSecond);
-			index = index % totalFrames;
+			// Counts from Start: 2.35 s at 10 fps gives frame 23, at most the last.
+			var index = (int)((Time.time - startTime) * framesPerSecond);
+			index = Math.Min (index, totalFrames - 1);
 
 			renderer.material.mainTexture = frames[index];
 

@@ -1,4 +1,4 @@
-// Plain stand-in for the Unity engine, with only what src/ uses.
+// Plain stand-in for the Unity engine.
 namespace UnityEngine {
 	public class Texture2D { public string name; }
 	public class Material { public Texture2D mainTexture; }

@@ -7,11 +7,11 @@ public class TextureSwapAnimationTests {
 		var frames = new[] { new Texture2D (), new Texture2D (), new Texture2D () };
 		var anim = new TextureSwapAnimation { frames = frames, framesPerSecond = 2f };
 		anim.Start ();
-		Time.time = 3.5f;
+		Time.time = 0.5f;
 		anim.Update ();
 		Assert.Same (frames[1], anim.renderer.material.mainTexture);
 		Assert.Null (Application.loadedLevelName);
-		Time.time = 4f;
+		Time.time = 1f;
 		anim.Update ();
 		Assert.Same (frames[2], anim.renderer.material.mainTexture);
 		Assert.Equal ("Init", Application.loadedLevelName);
